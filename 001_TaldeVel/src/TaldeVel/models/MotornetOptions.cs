@@ -1,0 +1,27 @@
+using System;
+using TaldeVel.Const;
+
+namespace TaldeVel.models
+{
+    /// <summary>
+    /// Motornet taldevel services configuration data set
+    /// </summary>
+    public class MotornetOptions : ITaldeVelOptions
+    {
+
+        #region interface implementation
+
+        public string username { get; set; }
+
+        public string password { get; set; }
+
+        public string endpoint { get; set; }
+
+        public string httpBanding { get; set; }
+
+        public string bancaDati { get; set; }
+
+        public Const.Environment environment { get; set; }
+        #endregion
+    }
+}
