@@ -1,7 +1,7 @@
 using Microsoft.Extensions.Options;
 using System.Globalization;
 using System.Linq;
-using TaldeVel.MeltaDor;
+using MeltaDor;
 using TaldeVel.models;
 
 namespace TaldeVel.Service

@@ -52,6 +52,45 @@ namespace TaldeVel.models
         public bool templated { get; set; }
     }
 
+    public class indicataMake
+    {
+        public string summary { get; set; }
+    }
+
+    public class indicataModel
+    {
+        public string summary { get; set; }
+    }
+
+    public class indicataRegDate
+    {
+        public string summary { get; set; }
+    }
+
+    #endregion
+
+    #region Valutazione
+
+    public class indicataVariants
+    {
+        public List<indicataLink> valuation { get; set; }
+    }
+
+    public class indicataFinalValuations
+    {
+        public List<indicataValuation> valuations { get; set; }
+    }
+
+    public class indicataValuation
+    {
+        public indicataAmount amount { get; set; }
+    }
+
+    public class indicataAmount
+    {
+        public string value { get; set; }
+    }
+
     #endregion
 
 }
