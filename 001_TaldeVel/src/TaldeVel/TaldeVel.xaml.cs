@@ -1,10 +1,7 @@
 using System;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 using TaldeVel.Resx;
 using System.Globalization;
-
-[assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 
 namespace TaldeVel
 {
