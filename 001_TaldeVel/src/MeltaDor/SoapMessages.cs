@@ -508,6 +508,9 @@ namespace MeltaDor {
         }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetQuotazionePersonalizzata", WrapperNamespace="http://www.obmetec.org/", IsWrapped=true)]
     public class GetQuotazionePersonalizzataRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.obmetec.org/", Order=0)]

@@ -49,7 +49,7 @@ namespace TaldeVel.Service
                     AutobizLogin login = JsonConvert.DeserializeObject<AutobizLogin>(loginResponse.Content);
 
                     //Preparo la richiesta delle versioni e immatricolazione aggiungendo i parmetri della login
-                    RestClient client = new RestClient("https://apiv2.autobiz.com/referential/v1/car-details/registration/" + targa + "/it");
+                    RestClient client = new RestClient(new Uri(_options.endpoint).GetLeftPart(UriPartial.Authority) + "/referential/v1/car-details/registration/" + targa + "/it");
 
                     client.AddDefaultHeader("Authorization", login.typeToken + " " + login.accessToken);
                     client.AddDefaultHeader("Accept-Encoding", "gzip, deflate, br");
@@ -115,7 +115,7 @@ namespace TaldeVel.Service
             client.AddDefaultHeader("Password", _options.password);
 
             // get login response
-            return client.Post(request);
+            return client.ExecutePost(request);
         }
 
         public RatingDto Valutazione(RatingDto dto)
@@ -137,7 +137,7 @@ namespace TaldeVel.Service
 
                     var id = String.IsNullOrWhiteSpace(dto.valoreSelezionato) ? dto.nextStepHref : dto.valoreSelezionato;
 
-                    RestClient client = new RestClient("https://apiv2.autobiz.com/quotation/v1/version/" + id + "/year/" + dto.anno + "/mileage/" + dto.km + "/quotation");
+                    RestClient client = new RestClient(new Uri(_options.endpoint).GetLeftPart(UriPartial.Authority) + "/quotation/v1/version/" + id + "/year/" + dto.anno + "/mileage/" + dto.km + "/quotation");
                     client.AddDefaultHeader("Authorization", login.typeToken + " " + login.accessToken);
                 
                     //Effettuo la chiamata

@@ -182,7 +182,7 @@ namespace TaldeVel.Service
             searchTargaResult SearchTargaResult = null;
 
             SearchTargaResult = _client.searchTarga(Login.token, targa);
-            Numero_Targe_Rimaste = int.Parse(SearchTargaResult.ricerche_targa_rimanenti);
+            Numero_Targe_Rimaste = int.TryParse(SearchTargaResult?.ricerche_targa_rimanenti, out int targe) ? targe : (int?)null;
 
             return SearchTargaResult;
         }
@@ -261,7 +261,7 @@ namespace TaldeVel.Service
                         );
                 }
 
-                Numero_Valutazioni_Rimaste = int.Parse(getValutazioneResult.valutazioni_disponibili);
+                Numero_Valutazioni_Rimaste = int.TryParse(getValutazioneResult?.valutazioni_disponibili, out int valutazioni) ? valutazioni : (int?)null;
             }
 
             return getValutazioneResult;

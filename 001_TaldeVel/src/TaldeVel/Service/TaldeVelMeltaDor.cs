@@ -32,7 +32,7 @@ namespace TaldeVel.Service
                     _options.bancaDati = "BancaDatiServiceSoap121";
                 }
 
-                SoapADSQPServiceClient client = new SoapADSQPServiceClient(SoapADSQPServiceClient.EndpointConfiguration.BancaDatiServiceSoap121);
+                SoapADSQPServiceClient client = Client();
 
                 DomusCredential dc = new DomusCredential();
 
@@ -102,14 +102,15 @@ namespace TaldeVel.Service
             }
             parms.KmPercorsi = dto.km;
 
-            SoapADSQPServiceClient client = new SoapADSQPServiceClient(SoapADSQPServiceClient.EndpointConfiguration.BancaDatiServiceSoap121);
+            SoapADSQPServiceClient client = Client();
             GetQuotazionePersonalizzataRequest r = new GetQuotazionePersonalizzataRequest(new DomusCredential { Login = _options.username, Password = _options.password }, parms);
             GetQuotazionePersonalizzataResponse resp = client.GetQuotazionePersonalizzataAsync(r).Result;
 
-            if (resp == null)
+            if (resp?.GetQuotazionePersonalizzataResult?.QuotazionePersonalizzata == null)
             {
                 dto.error = true;
                 dto.errorMessage = error.ErrorConnection.ToString();
+                return dto;
             }
 
             //estrazione del ritiro
@@ -118,6 +119,13 @@ namespace TaldeVel.Service
 
                 return dto;
           }
+
+        // the client of the bancaDati binding, at the endpoint when one is set (else the binding's own address)
+        private SoapADSQPServiceClient Client()
+        {
+            var configuration = (SoapADSQPServiceClient.EndpointConfiguration)System.Enum.Parse(typeof(SoapADSQPServiceClient.EndpointConfiguration), string.IsNullOrWhiteSpace(_options.bancaDati) ? "BancaDatiServiceSoap121" : _options.bancaDati);
+            return string.IsNullOrWhiteSpace(_options.endpoint) ? new SoapADSQPServiceClient(configuration) : new SoapADSQPServiceClient(configuration, _options.endpoint);
+        }
 
         enum error
         {
