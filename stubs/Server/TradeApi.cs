@@ -105,7 +105,8 @@ partial class TradeApiState
         var user = new JsonObject(Nodes);
         foreach (var key in new[] { "UserName", "Email", "PhoneNumber", "HomePhoneNumber", "FirstName", "LastName", "DateOfBirth", "Occupation",
             "SecurityQuestion", "SecurityQuestionResponse", "SSN", "IdentityNumber", "PhotoIdentity", "EmailConfirmed", "PhoneNumberConfirmed", "Roles" })
-            user[key] = c.Body[key]?.DeepClone();
+            if (c.Body[key] != null)
+                user[key] = c.Body[key].DeepClone();
         user["Id"] = (1000 + users.Count + 1).ToString();
         user["Password"] = Str(c.Body, "PasswordHash");
         user["Status"] = "Active";

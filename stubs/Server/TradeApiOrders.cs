@@ -19,7 +19,7 @@ partial class TradeApiState
         // One item for each model: the model list of a type and brand.
         On(app, "GET", "/api/Item/GetUniqueItemsByBrand", true, c => Common(Array(Catalogue(c).GroupBy(i => Str(i, "ClubModel")).Select(g => g.First()))));
         On(app, "GET", "/api/ProOrder/GetOrdersByUserName", true, c => Common(Array(orders.Where(o =>
-            c.Query("username").Equals(Str(o, "UserName"), StringComparison.OrdinalIgnoreCase)).OrderByDescending(o => Str(o, "CreatedDate")))));
+            c.Query("username").Equals(Str(o, "CreatedBy"), StringComparison.OrdinalIgnoreCase)).OrderByDescending(o => Str(o, "CreatedDate")))));
         On(app, "GET", "/api/ProOrder/GetOrderByNumber", true, c => OrderReply(orders.FirstOrDefault(o => Str(o, "OrderNumber") == c.Query("orderNumber"))));
         On(app, "GET", "/api/ProOrder/GetOrderByNSNumber", true, c => OrderReply(orders.FirstOrDefault(o => Str(o, "NSOrderNumber") == c.Query("nsOrderNumber"))));
         On(app, "POST", "/api/ProOrder/AddOrder", true, AddOrder);
@@ -65,7 +65,7 @@ partial class TradeApiState
         order["Id"] = Guid.NewGuid().ToString();
         order["OrderNumber"] = number;
         order["RefNumber"] ??= number;
-        order["UserName"] = Str(c.User, "UserName");
+        order["CreatedBy"] = Str(c.User, "UserName");
         order["CreatedDate"] = order["ModifiedDate"] = DateTime.Now.ToString("s");
         orders.Add(order);
         return Common(order);
@@ -79,7 +79,7 @@ partial class TradeApiState
         if (order == null)
             return Error("not_found", "No such order.");
         foreach (var (key, value) in c.Body.ToList())
-            if (value != null && key != "Id" && key != "OrderNumber" && key != "UserName")
+            if (value != null && key != "Id" && key != "OrderNumber" && key != "CreatedBy")
                 order[key] = value.DeepClone();
         order["ModifiedDate"] = DateTime.Now.ToString("s");
         return Common(order);
@@ -94,7 +94,7 @@ partial class TradeApiState
     List<JsonObject> Report(string report, string company)
     {
         var lines = (from o in orders
-                     let user = FindUser(Str(o, "UserName"))
+                     let user = FindUser(Str(o, "CreatedBy"))
                      where user != null && string.Equals(Str(user, "CompanyName"), company, StringComparison.OrdinalIgnoreCase)
                      from line in (o["OrderLines"] as JsonArray ?? new JsonArray()).Select((l, i) => (l, i))
                      let each = Num(line.l, "Value") + (line.l["Headcover"]?.GetValue<bool>() == true ? Num(line.l, "HeadcoverValue") : 0)
@@ -129,7 +129,6 @@ partial class TradeApiState
                 row["Model"] = g.Key.model;
                 row["Quantity"] = g.Sum(x => x.quantity);
                 row["Total"] = g.Sum(x => x.each * x.quantity);
-                row["FormattedTotal"] = g.Sum(x => x.each * x.quantity).ToString("C", Us);
                 return row;
             }).ToList();
     }
@@ -171,8 +170,7 @@ partial class TradeApiState
 
     IResult VoidTransaction(Call c)
     {
-        var id = Str(c.Body, "TransactionId") ?? Str(c.Body, "Id");
-        var transaction = transactions.FirstOrDefault(t => Str(t, "UserName") == Str(c.User, "UserName") && (Str(t, "TransactionId") == id || Str(t, "Id") == id));
+        var transaction = transactions.FirstOrDefault(t => Str(t, "UserName") == Str(c.User, "UserName") && Str(t, "Id") == Str(c.Body, "Id"));
         if (transaction == null)
             return Json(new JsonObject { ["responseStatus"] = Status(404, "No such transaction.") });
         if (Str(transaction, "Status") != "Request VOID" || string.IsNullOrEmpty(Str(c.Body, "VoidImage")))
