@@ -46,7 +46,7 @@ public static partial class ValuationProviders
     static Vehicle Of(Version version) => data.vehicles.First(v => v.versions.Contains(version));
 
     // Trade-in value: the list price loses 15% a year of age (counted in months from the
-    // registration year/month) and 6 cents a km, and never falls under a tenth of the list price.
+    // registration year/month) and 3 cents a km, and never falls under a tenth of the list price.
     static int Value(double price, string year, string month, string km)
     {
         var now = DateTime.Today;
@@ -54,6 +54,6 @@ public static partial class ValuationProviders
         int.TryParse(month, out var m);
         double.TryParse(km, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var k);
         var months = Math.Max(0, (now.Year - y) * 12 + now.Month - Math.Max(m, 1));
-        return (int)Math.Round(Math.Max(price / 10, price * Math.Pow(0.85, months / 12.0) - k * 0.06));
+        return (int)Math.Round(Math.Max(price / 10, price * Math.Pow(0.85, months / 12.0) - k * 0.03));
     }
 }
