@@ -10,7 +10,7 @@ namespace TaldeVel
         /// The trailing slash plus the leading slash in each path gives "//api/..." in every URL
         /// built from it.
         /// </summary>
-        public static string SERVER_URL = "https://tradeapi.example/"; //server prod
+        public static string SERVER_URL = System.Environment.GetEnvironmentVariable("TALDEVEL_SERVER_URL") ?? "https://tradeapi.example/"; //server prod
 
         /// <summary>
         /// These are fixed when the class is first used, so changing SERVER_URL later does not

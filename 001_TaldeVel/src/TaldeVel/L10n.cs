@@ -23,7 +23,7 @@ namespace TaldeVel
 		/// The comment argument is ignored. A missing key yields null from GetString, so callers
 		/// may receive null.
 		/// </summary>
-		public static string Localize(string key, string comment)
+		public static string Localize(string key, string comment = null)
 		{
 			string cur = Locale();
 			// Locale() must return a culture name CultureInfo accepts, or this constructor throws.

@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Collections.Generic;
 using ModernHttpClient;
-using TaldeVel.Services;
 using TaldeVel.Library;
 using TaldeVel.Common;
 using System.Threading.Tasks;

@@ -793,7 +793,7 @@ namespace TaldeVel
 
 		// ResponseStatus sendVerificationCode <-- This call is used to request a verification code from the specified URL.
 		// input: url, postData, output: ResponseStatus object
-		public async Task<ResponseStatus> sendVerificationCode(string url, JObject postData, string token)
+		public async Task<ResponseStatus> sendVerificationCode(string url, JObject postData, string token = null)
 		{
 
 			ResponseStatus mResponseStatus = null;
