@@ -1,5 +1,3 @@
-using System.Globalization;
-using Xamarin.Forms;
 using Xunit;
 
 namespace TaldeVel.Tests;
