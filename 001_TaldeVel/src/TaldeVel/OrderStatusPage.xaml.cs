@@ -68,7 +68,7 @@ namespace TaldeVel
 		/// Builds the submit payload from GlobalData.Order, always with status "Submitted" and the
 		/// current user as creator and modifier.
 		/// </summary>
-		private JObject buildOrder()
+		internal static JObject buildOrder()
 		{
 			var order = GlobalData.Order;
 			JObject jsonOrder = new JObject ();
