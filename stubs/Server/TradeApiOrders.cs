@@ -66,7 +66,8 @@ partial class TradeApiState
         order["OrderNumber"] = number;
         order["RefNumber"] ??= number;
         order["CreatedBy"] = Str(c.User, "UserName");
-        order["CreatedDate"] = order["ModifiedDate"] = DateTime.Now.ToString("s");
+        order["CreatedDate"] = DateTime.Now.ToString("s");
+        order["ModifiedDate"] = DateTime.Now.ToString("s");
         orders.Add(order);
         return Common(order);
     }
@@ -163,7 +164,11 @@ partial class TradeApiState
     IResult CreateShipment(Call c)
     {
         var number = "1ZTV" + (shipments.Count + 1).ToString("D14");
-        var shipment = new JsonObject { ["TrackingNumber"] = number, ["TrackingLocation"] = c.BaseUrl + "/api/UPS/label/" + number };
+        // The parcel leaves from the order's shipping (the user's ship-from) address.
+        var from = c.Body["ShippingAddress"];
+        if (string.IsNullOrEmpty(Str(from, "City")))
+            return Error("invalid_shipment", "The shipment has no ship-from address.");
+        var shipment = new JsonObject { ["TrackingNumber"] = number, ["TrackingLocation"] = Str(from, "City") + ", " + Str(from, "State") };
         shipments.Add(new JsonObject { ["TrackingNumber"] = number, ["Request"] = c.Body.DeepClone() });
         return Common(shipment);
     }
