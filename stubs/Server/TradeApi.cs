@@ -13,7 +13,7 @@ public static class TradeApi
 {
     public static void Map(WebApplication app)
     {
-        var api = new TradeApiState(Path.Combine(AppContext.BaseDirectory, "data", "trade.json"));
+        var api = new TradeApiState(Path.Combine(AppContext.BaseDirectory, "data", "trade.json"), app.Logger);
         // The app builds each URL as SERVER_URL + "/api/...", so its paths arrive as "//api/...".
         app.Use((ctx, next) =>
         {
@@ -41,6 +41,7 @@ partial class TradeApiState
         On(app, "GET", "/api/user/isusernameexists/{name}/", false, c => FindUser(c.Route("name")) != null
             ? UserReply(200, "The user name is taken.") : UserReply(404, "The user name is available."));
         On(app, "POST", "/api/common/Verification", false, Verification);
+        On(app, "GET", "/outbox", false, c => Json(Array(outbox)));
         On(app, "POST", "/api/Account/ForgetPassword", false, ForgetPassword);
         On(app, "POST", "/api/Account/ChangePassword", true, ChangePassword);
         On(app, "POST", "/api/user/UploadProfilePic", true, UploadProfilePic);
@@ -141,9 +142,11 @@ partial class TradeApiState
         var code = Str(c.Body, "VerificationCode");
         if (string.IsNullOrEmpty(code) || (string.IsNullOrEmpty(Str(c.Body, "Email")) && string.IsNullOrEmpty(Str(c.Body, "PhoneNumber"))))
             return Json(Status(400, "An e-mail address or a phone number and a code are required."));
-        var sent = (JsonObject)c.Body.DeepClone();
-        sent["SentDate"] = DateTime.UtcNow;
-        verifications.Add(sent);
+        verifications.Add((JsonObject)c.Body.DeepClone());
+        // NotificationType: 1 e-mail, 2 text message, 3 both.
+        var type = c.Body["NotificationType"]?.ToString();
+        var to = type == "1" ? Str(c.Body, "Email") : type == "2" ? Str(c.Body, "PhoneNumber") : Str(c.Body, "Email") + ", " + Str(c.Body, "PhoneNumber");
+        Send(to, "Verification code", "Hello " + Str(c.Body, "FirstName") + ", your verification code is " + code + ".");
         return Json(Status(200, "The code was sent."));
     }
 

@@ -1,7 +1,7 @@
 // Stand-in for the app's trade API server (see TradeApi.cs and README). This file: the club
 // catalogue, orders, the admin reports computed from the stored orders, the NetSuite purchase
-// order and UPS shipment calls the server makes for the app, the confirmation e-mail (kept in an
-// outbox; nothing leaves the machine) and the check transactions of the check-status pages.
+// order and UPS shipment calls the server makes for the app, the confirmation e-mail and the
+// check transactions of the check-status pages.
 using System.Globalization;
 using System.Text.Json.Nodes;
 
@@ -36,7 +36,8 @@ partial class TradeApiState
         On(app, "POST", "/api/UPS/CreateShipment", true, CreateShipment);
         On(app, "POST", "/api/common/SendTaldeVelConfirmation", true, c =>
         {
-            outbox.Add(new JsonObject { ["To"] = Str(c.User, "Email"), ["Subject"] = "Your club return", ["Body"] = c.Body.DeepClone(), ["SentDate"] = DateTime.UtcNow });
+            Send(Str(c.User, "Email"), "Your club return " + Str(c.Body, "NSOrderNumber"), "Thank you for your return " + Str(c.Body, "NSOrderNumber")
+                + " worth " + Num(c.Body, "OrderTotal").ToString("C", Us) + ". UPS tracking number: " + Str(c.Body, "TrackingNumber") + ".");
             return Common("", "The confirmation was sent to " + Str(c.User, "Email") + ".");
         });
         On(app, "GET", "/api/transaction/GetTransactions", true, c => Json(new JsonObject
@@ -140,7 +141,8 @@ partial class TradeApiState
         if (Str(c.User, "Id") != c.Query("id") || !IsAdminOf(c.User, Str(c.User, "CompanyName")))
             return Error("access_denied", "Only an administrator can send the reports.");
         var rows = Report(report, Str(c.User, "CompanyName"));
-        outbox.Add(new JsonObject { ["To"] = Str(c.User, "Email"), ["Subject"] = report, ["Rows"] = Array(rows), ["SentDate"] = DateTime.UtcNow });
+        Send(Str(c.User, "Email"), report + " of " + Str(c.User, "CompanyName"),
+            string.Join("\n", rows.Select(r => string.Join(" | ", r.Select(kv => kv.Key + ": " + kv.Value)))));
         return Common(rows.Count.ToString(), "The report was sent to " + Str(c.User, "Email") + ".");
     }
 
