@@ -9,18 +9,14 @@ namespace Plugin.Permissions.Abstractions
 {
 	public enum Permission
 	{
-		Unknown,
 		Camera,
-		Photos,
 		Storage
 	}
 
 	public enum PermissionStatus
 	{
 		Denied,
-		Disabled,
 		Granted,
-		Restricted,
 		Unknown
 	}
 }
