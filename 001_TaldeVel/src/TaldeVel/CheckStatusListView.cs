@@ -107,7 +107,7 @@ namespace TaldeVel
 				var approved = new List<Transaction>();
 				var pending = new List<Transaction>();
 				var rejected = new List<Transaction>();
-				foreach (Transaction transaction in history.transactionsResponse)
+				foreach (Transaction transaction in history.transactionResponse)
 				{
 					switch (transaction.Status)
 					{
@@ -125,7 +125,7 @@ namespace TaldeVel
 				GlobalData.ApprovedTransactions = approved;
 				GlobalData.PendingTransactions = pending;
 				GlobalData.RejectedTransactions = rejected;
-				ItemsSource = history.transactionsResponse;
+				ItemsSource = history.transactionResponse;
 			}
 			catch (Exception ex)
 			{
