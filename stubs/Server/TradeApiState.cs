@@ -40,12 +40,12 @@ partial class TradeApiState
     static double Num(JsonNode node, string key)
         => node?[key] is JsonValue v ? (v.TryGetValue(out double d) ? d : double.TryParse(v.ToString(), out d) ? d : 0) : 0;
 
-    // What the server would e-mail or text is kept in the outbox (GET /outbox) and logged;
-    // nothing leaves the machine.
+    // What the server would e-mail or text is kept in the outbox (GET /outbox) and logged as a
+    // warning, so that the app's host shows it; nothing leaves the machine.
     void Send(string to, string subject, string text)
     {
         outbox.Add(new JsonObject { ["To"] = to, ["Subject"] = subject, ["Text"] = text, ["Date"] = DateTime.Now.ToString("s") });
-        log.LogInformation("Not sent, kept in /outbox: to {To}: {Subject}: {Text}", to, subject, text);
+        log.LogWarning("Not sent, kept in /outbox: to {To}: {Subject}: {Text}", to, subject, text);
     }
 
     // One route: reads the request, checks the bearer token where the route needs one, and runs
