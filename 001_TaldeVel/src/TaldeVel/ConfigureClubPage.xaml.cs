@@ -92,7 +92,7 @@ namespace TaldeVel
 					FirstName = GlobalData.currentUser.FirstName,
 					LastName = GlobalData.currentUser.LastName,
 					EmailAddress = GlobalData.currentUser.Email,
-					Type = "TaldeVel",
+					Type = "Pro",
 					OrderLines = new List<OrderLine> ()
 				};
 			}

@@ -96,7 +96,7 @@ namespace TaldeVel
 				if (resp == null)
 					return;
 				JObject savedOrder = JObject.Parse (resp.ReturnObj.ToString ());
-				// The purchase order's internal id, then its number, are kept on the order.
+				// The order keeps the number of its purchase order, found by the PO's internal id.
 				resp = await unwrap (await netSuiteHelper.AddNetSuitePO (savedOrder));
 				if (resp == null)
 					return;
@@ -104,8 +104,7 @@ namespace TaldeVel
 				resp = await unwrap (await netSuiteHelper.GetPOIdByInternalId (internalId));
 				if (resp == null)
 					return;
-				savedOrder ["NSOrderNumber"] = internalId;
-				savedOrder ["RefNumber"] = resp.ReturnObj.ToString ();
+				savedOrder ["NSOrderNumber"] = resp.ReturnObj.ToString ();
 				resp = await unwrap (await orderHelper.UpdateOrder (savedOrder.ToString ()));
 				if (resp == null)
 					return;
@@ -121,7 +120,7 @@ namespace TaldeVel
 
 				GlobalData.Order = null;
 				_hud.Dismiss ();
-				await DisplayAlert ("Success", "Return " + savedOrder ["RefNumber"] + " submitted. UPS tracking number: " + shipment.TrackingNumber, "OK");
+				await DisplayAlert ("Success", "Return " + savedOrder ["NSOrderNumber"] + " submitted. UPS tracking number: " + shipment.TrackingNumber, "OK");
 				await Navigation.PushAsync (new OrderStatusPage ());
 			} catch (Exception ex) {
 				_hud.Dismiss ();

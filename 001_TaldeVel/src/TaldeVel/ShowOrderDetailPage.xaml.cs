@@ -23,7 +23,7 @@ namespace TaldeVel
 				lOrderNumber.Text = "Order " + nsOrderNumber + " not found.";
 				return;
 			}
-			lOrderNumber.Text = "Order " + order.RefNumber + " (" + order.NSOrderNumber + ")";
+			lOrderNumber.Text = "Order " + order.RefNumber + " (" + order.NSOrderNumber + ") " + order.OrderStatus;
 			lName.Text = order.FirstName + " " + order.LastName + ", " + order.EmailAddress;
 			lBillingAddress.Text = "Payee: " + addressText (order.BillingAddress);
 			lShippingAddress.Text = "Ship From: " + addressText (order.ShippingAddress);
