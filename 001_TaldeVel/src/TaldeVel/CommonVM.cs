@@ -25,7 +25,6 @@ namespace TaldeVel
 	/// <summary>The body of a 400 answer.</summary>
 	public class ErrorModel
 	{
-		public string error { get; set; }
 		public string error_description { get; set; }
 	}
 
@@ -43,8 +42,6 @@ namespace TaldeVel
 	public class AccessOAuthToken
 	{
 		public string access_token { get; set; }
-		public string token_type { get; set; }
-		public int expires_in { get; set; }
 		public string userName { get; set; }
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 namespace TaldeVel
@@ -6,8 +5,6 @@ namespace TaldeVel
 	/// <summary>A trade-in order as the app builds it (GlobalData.Order) and the server returns it.</summary>
 	public class Order
 	{
-		public string Id { get; set; }
-		public string OrderNumber { get; set; }
 		public string NSOrderNumber { get; set; }
 		public string FirstName { get; set; }
 		public string LastName { get; set; }
@@ -19,9 +16,6 @@ namespace TaldeVel
 		public Address BillingAddress { get; set; }
 		public Address ShippingAddress { get; set; }
 		public List<OrderLine> OrderLines { get; set; }
-		public DateTime CreatedDate { get; set; }
-		public string CreatedBy { get; set; }
-		public string ModifiedBy { get; set; }
 	}
 
 	/// <summary>One row of the admin's transaction summary: a company's clubs by brand, type and model.</summary>

@@ -51,7 +51,6 @@ namespace TaldeVel
 	/// <summary>A payee or ship-from address of a user, and an order's billing or shipping address.</summary>
 	public class Address
 	{
-		public string Id { get; set; }
 		public string AddressName { get; set; }
 		public string Name { get; set; }
 		public string CompanyName { get; set; }
