@@ -3,24 +3,16 @@ using System;
 using Android.App;
 using Android.Content.PM;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Android.OS;
 using Xamarin.Forms;
 using ZXing.Mobile;
 using Android.Content;
-using Android.Telephony;
 using System.Net.NetworkInformation;
 using Android.Net;
-using ZXing;
-using Android.Views.Animations;
-using Android.Graphics;
-using Android.Database;
 using System.Security.Cryptography;
 using TaldeVel.Droid.Dependencies;
 using System.IO;
 using Android.Util;
-using Java.Security;
 using TaldeVel.Styles;
 
 
