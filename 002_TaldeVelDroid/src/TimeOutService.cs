@@ -13,7 +13,7 @@ namespace TaldeVel.Droid
     /// expired.
     /// </summary>
     [Service]
-    public class TimeOutService : Service
+    public class TimeOutService : Android.App.Service
     {
         public interface SessionTimtOut
         {

@@ -229,9 +229,6 @@ public sealed class Phone : IDisposable
                     case InputView input:
                         input.Text = arg;
                         break;
-                    case SearchBar search:
-                        search.Text = arg;
-                        break;
                     default:
                         throw new HostException(viewName + " takes no text");
                 }
@@ -288,8 +285,8 @@ public sealed class Phone : IDisposable
                     break;
                 }
                 flyout.IsPresented = true;
-                var menuList = Screen.ViewsInView(App).Select(v => v.View).OfType<ListView>().FirstOrDefault(l => Screen.Rows(l).Any(r => r.Text == rest));
-                if (menuList == null || !Select(menuList, r => r.Text == rest))
+                var menuList = Screen.ViewsInView(App).Select(v => v.View).OfType<ListView>().FirstOrDefault(l => Screen.Rows(l).Any(r => r.Text.Split(" | ").Contains(rest)));
+                if (menuList == null || !Select(menuList, r => r.Text.Split(" | ").Contains(rest)))
                     throw new HostException("the menu has no item " + rest);
                 break;
             case "tab":

@@ -81,7 +81,7 @@ public static class Screen
             case ViewCell viewCell:
                 var views = new List<(View View, string Name)>();
                 Walk(viewCell.View, new Dictionary<object, string>(), views);
-                return string.Join(" | ", views.Select(v => Describe(v.View)).Where(t => !string.IsNullOrEmpty(t)));
+                return string.Join(" | ", views.Where(v => v.View is not Image).Select(v => Describe(v.View)).Where(t => !string.IsNullOrEmpty(t)));
             default:
                 return cell?.BindingContext?.ToString();
         }
@@ -167,9 +167,13 @@ public static class Screen
                 {
                     text.AppendLine("  " + view.GetType().Name + " " + name + ":");
                     foreach (var row in Rows(list))
+                    {
+                        if (row.InGroup == 0 && list.IsGroupingEnabled)
+                            text.AppendLine("    -- " + CellText(((ITemplatedItemsView<Cell>)list).TemplatedItems.GetGroup(row.Group).HeaderContent) + " --");
                         text.AppendLine("    " + row.Index + ": " + row.Text);
+                    }
                 }
-                else if (shown != null || name != null || tap.Length > 0)
+                else if ((view is not Layout && (shown != null || name != null)) || tap.Length > 0)
                     text.AppendLine("  " + view.GetType().Name + (name != null ? " " + name : "") + ": " + shown + tap);
             }
         }

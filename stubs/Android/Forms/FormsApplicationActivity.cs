@@ -3,6 +3,7 @@
 // that comes into view gets Appearing, one that leaves it Disappearing; back goes to the pages.
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Android.App;
 using Android.OS;
 
@@ -10,6 +11,7 @@ namespace Xamarin.Forms.Platform.Android
 {
     public class FormsApplicationActivity : Activity
     {
+        static readonly PropertyInfo isPlatformEnabled = typeof(VisualElement).GetProperty("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
         List<Page> shown = new List<Page>();
         bool started, paused;
 
@@ -51,6 +53,9 @@ namespace Xamarin.Forms.Platform.Android
             if (!started || FormsApplication == null)
                 return;
             var now = PagesInView(FormsApplication.MainPage).ToList();
+            // A page with a renderer is platform-enabled: its alerts are sent on from then on.
+            foreach (var page in now)
+                isPlatformEnabled.SetValue(page, true);
             foreach (var page in shown.Except(now).Reverse())
                 page.SendDisappearing();
             var appearing = now.Except(shown).ToList();
