@@ -230,7 +230,11 @@ namespace TaldeVel.Droid
             if (countDownTimerCount == 0 && appBackgroundOrForground == 1)
             {
 
+                Xamarin.Forms.Application current = Xamarin.Forms.Application.Current;
                 App app = new App("SessionTimeout");
+                // A new App makes itself Application.Current; the app on the screen is kept
+                // current, so that the next login's menu is shown.
+                Xamarin.Forms.Application.Current = current;
                 // Unsubscribing before Send uses a fresh App instance as the sender, so it removes
                 // no subscription keyed to a different App instance.
                 MessagingCenter.Unsubscribe<App>(app, "SessionTimeout");

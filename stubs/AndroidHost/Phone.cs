@@ -16,7 +16,7 @@ namespace TaldeVel.AndroidHost;
 
 public sealed class Phone : IDisposable
 {
-    public const string Commands = "type NAME TEXT | click NAME | tap NAME | toggle NAME | pick NAME N | select NAME N | menu [ITEM] | tab N | back | answer BUTTON | scan TEXT | photo FILE | push TEXT | pause | resume | wait SECONDS | quit";
+    public const string Commands = "type NAME TEXT | click NAME [ROW] | tap NAME | toggle NAME | pick NAME N | select NAME N | menu [ITEM] | tab N | back | answer BUTTON | scan TEXT | photo FILE | push TEXT | pause | resume | wait SECONDS | quit";
 
     readonly Looper looper;
     TaskCompletionSource<ZXing.Result> scanning;
@@ -219,7 +219,9 @@ public sealed class Phone : IDisposable
         if (alert != null || camera != null || scanning != null)
             throw new HostException("answer the open " + (alert != null ? "alert" : camera != null ? "camera" : "scanner") + " first");
         var views = Screen.ViewsInView(App);
-        View Named(string name) => views.FirstOrDefault(v => v.Name == name).View ?? throw new HostException("no view named " + name + " on the screen");
+        View Named(string name) => views.FirstOrDefault(v => v.Name == name).View
+            ?? views.FirstOrDefault(v => v.View is Button b && b.Text == name).View
+            ?? throw new HostException("no view named " + name + " on the screen");
         var (viewName, arg) = rest.Split(' ', 2) is var parts && parts.Length > 1 ? (parts[0], parts[1]) : (rest, "");
         switch (command)
         {
@@ -234,7 +236,11 @@ public sealed class Phone : IDisposable
                 }
                 break;
             case "click":
-                switch (Named(viewName))
+                // A button is named by its x:Name or its text; a last number picks the list row it is in.
+                var target = rest.LastIndexOf(' ') is var cut && cut > 0 && int.TryParse(rest[(cut + 1)..], out var inRow)
+                    ? Screen.RowViews(views, inRow).FirstOrDefault(v => v is Button b && b.Text == rest[..cut])
+                    : Named(rest);
+                switch (target)
                 {
                     case Button button when button.IsEnabled:
                         ((IButtonController)button).SendClicked();
@@ -243,7 +249,7 @@ public sealed class Phone : IDisposable
                         ((IButtonController)image).SendClicked();
                         break;
                     default:
-                        throw new HostException(viewName + " is not an enabled button");
+                        throw new HostException(rest + " is not an enabled button");
                 }
                 break;
             case "tap":
@@ -277,7 +283,7 @@ public sealed class Phone : IDisposable
                     throw new HostException("select takes a list and one of its row numbers");
                 break;
             case "menu":
-                if (App.MainPage is not MasterDetailPage flyout)
+                if (Screen.PagesInView(App).OfType<MasterDetailPage>().LastOrDefault() is not MasterDetailPage flyout)
                     throw new HostException("this screen has no menu");
                 if (rest.Length == 0)
                 {

@@ -49,6 +49,19 @@ public static class Screen
             Walk(child, names, views);
     }
 
+    /// <summary>The views of row N of the lists on the screen.</summary>
+    public static IEnumerable<View> RowViews(List<(View View, string Name)> views, int row)
+    {
+        foreach (var list in views.Select(v => v.View).OfType<ListView>())
+            if (Rows(list).FirstOrDefault(r => r.Index == row).Cell is ViewCell cell)
+            {
+                var inRow = new List<(View View, string Name)>();
+                Walk(cell.View, new Dictionary<object, string>(), inRow);
+                foreach (var view in inRow)
+                    yield return view.View;
+            }
+    }
+
     public static List<Row> Rows(ListView list)
     {
         var rows = new List<Row>();
@@ -188,7 +201,7 @@ public static class Screen
             if (activity.StartedForResult.Any(s => s.Intent.Action == MediaStore.ActionImageCapture))
                 text.AppendLine("** camera open: photo FILE, or back **");
         if (scanner != null)
-            text.AppendLine("** barcode scanner open: " + scanner.TopText + " " + scanner.BottomText + " -- scan TEXT, or back **");
+            text.AppendLine(("** barcode scanner open: " + scanner.TopText + " " + scanner.BottomText).Replace("\n", " ") + " -- scan TEXT, or back **");
         return text.ToString();
     }
 }

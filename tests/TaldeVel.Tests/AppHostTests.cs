@@ -72,5 +72,8 @@ public class AppHostTests
         Assert.IsType<LoginPage>(app.Page);
         Assert.Equal("Session Timeout: Your session has expired. Please log in again.", app.Alert);
         Assert.Null(GlobalData.OAuthToken);
+        app.Do("answer Ok");
+        app.Login("jsmith", "Golf#2024");
+        Assert.IsType<MenuMasterPage>(app.Phone.App.MainPage);
     }
 }
