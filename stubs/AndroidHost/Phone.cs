@@ -2,7 +2,6 @@
 // does, on a main thread of its own, and carries out the user's commands on it: typing, clicks,
 // taps, switches, pickers, lists, the menu, tabs, back, dialogs, the camera, the barcode scanner,
 // push messages, pause/resume and the passing of time.
-using System.Collections;
 using System.Text;
 using Android.App;
 using Android.Gms.Gcm;
@@ -61,13 +60,15 @@ public sealed class Phone : IDisposable
             switch (command)
             {
                 case "wait":
-                    looper.Skip(TimeSpan.FromSeconds(double.Parse(rest)));
+                    if (!double.TryParse(rest, out var seconds) || seconds < 0)
+                        throw new HostException("wait takes a number of seconds");
+                    looper.Skip(TimeSpan.FromSeconds(seconds));
                     break;
                 case "pause":
-                    Run(() => Activity.PerformPause());
+                    Run(() => InFront(true).PerformPause());
                     break;
                 case "resume":
-                    Run(() => Activity.PerformResume());
+                    Run(() => InFront(false).PerformResume());
                     break;
                 case "push":
                     Run(() => Push(rest));
@@ -165,6 +166,13 @@ public sealed class Phone : IDisposable
         return scanning.Task;
     }
 
+    MainActivity InFront(bool inFront)
+    {
+        if ((Android.App.Activity.Resumed == Activity) != inFront)
+            throw new HostException(inFront ? "the app is in the background: resume it first" : "the app is already in front");
+        return Activity;
+    }
+
     void Push(string text)
     {
         // Android starts the app's GCM listener service with the message.
@@ -180,9 +188,11 @@ public sealed class Phone : IDisposable
 
     void Input(string command, string rest)
     {
+        if (!Commands.Split(" | ").Any(c => c.Split(' ')[0] == command) || command == "quit")
+            throw new HostException("unknown command; commands: " + Commands);
         var alert = Dialog.Showing.OfType<AlertDialog>().LastOrDefault(d => d is not ProgressDialog);
         var camera = Activity.StartedForResult.FirstOrDefault(s => s.Intent.Action == MediaStore.ActionImageCapture).Intent;
-        Activity.PerformUserInteraction();
+        InFront(true).PerformUserInteraction();
         switch (command)
         {
             case "answer":
