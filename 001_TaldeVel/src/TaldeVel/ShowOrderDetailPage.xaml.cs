@@ -35,7 +35,8 @@ namespace TaldeVel
 		{
 			if (a == null)
 				return "";
-			return a.Name + ", " + a.AddressLine1 + " " + a.AddressLine2 + ", " + a.City + ", " + a.State + " " + a.Zip;
+			string name = string.IsNullOrEmpty (a.Name) ? a.FirstName + " " + a.LastName : a.Name;
+			return name + ", " + a.AddressLine1 + " " + a.AddressLine2 + ", " + a.City + ", " + a.State + " " + a.Zip;
 		}
 	}
 }
