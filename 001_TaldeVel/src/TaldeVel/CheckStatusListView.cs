@@ -84,13 +84,6 @@ namespace TaldeVel
 		{
 			HasUnevenRows = true;
 			ItemTemplate = new DataTemplate(() => new TransactionCell(this));
-			// Tapping a row that offers "Send VOID" does the same as its button.
-			ItemTapped += (sender, e) =>
-			{
-				var transaction = (Transaction)e.Item;
-				if (transaction.isVOIDButtonVisible)
-					sendVOID(transaction);
-			};
 		}
 
 		/// <summary>
