@@ -13,7 +13,7 @@ public static class TradeApi
 {
     public static void Map(WebApplication app)
     {
-        var api = new TradeApiState(Path.Combine(AppContext.BaseDirectory, "data", "trade.json"), app.Logger);
+        var api = new TradeApiState(Path.Combine(AppContext.BaseDirectory, "data", "trade.json"), app.Logger, app.Configuration);
         // The app builds each URL as SERVER_URL + "/api/...", so its paths arrive as "//api/...".
         app.Use((ctx, next) =>
         {
@@ -71,12 +71,13 @@ partial class TradeApiState
     }
 
     // The app settings: the URL settings point back at this server, at the host the app called.
+    // The server's configuration can change each (e.g. --TradeApi:Settings:AndroidVersion=1.1).
     JsonObject Settings(Call c)
     {
         var settings = new JsonObject();
         foreach (var (key, value) in (JsonObject)data["settings"])
         {
-            var text = value.ToString();
+            var text = config["TradeApi:Settings:" + key] ?? value.ToString();
             settings[key] = text.StartsWith("/") ? c.BaseUrl + text : text;
         }
         return new JsonObject

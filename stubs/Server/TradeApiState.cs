@@ -19,10 +19,12 @@ partial class TradeApiState
     int photoVersion = 1;
 
     readonly ILogger log;
+    readonly IConfiguration config;
 
-    public TradeApiState(string dataFile, ILogger log)
+    public TradeApiState(string dataFile, ILogger log, IConfiguration config)
     {
         this.log = log;
+        this.config = config;
         data = (JsonObject)JsonNode.Parse(File.ReadAllText(dataFile), Nodes);
         users = List("users");
         items = List("items");
