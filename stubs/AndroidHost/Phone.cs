@@ -91,6 +91,9 @@ public sealed class Phone : IDisposable
         return OnMain(() => Screen.Render(App, Activity, scanning != null ? scanner : null));
     }
 
+    static IEnumerable<Element> Descendants(Element element)
+        => ((IElementController)element).LogicalChildren.SelectMany(child => Descendants(child).Prepend(child));
+
     public T OnMain<T>(Func<T> function)
     {
         T result = default;
@@ -235,6 +238,9 @@ public sealed class Phone : IDisposable
                         throw new HostException(viewName + " takes no text");
                 }
                 break;
+            case "click" when Screen.PagesInView(App).LastOrDefault()?.ToolbarItems.FirstOrDefault(t => t.Text == rest) is ToolbarItem item:
+                ((IMenuItemController)item).Activate();
+                break;
             case "click":
                 // A button is named by its x:Name or its text; a last number picks the list row it is in.
                 var target = rest.LastIndexOf(' ') is var cut && cut > 0 && int.TryParse(rest[(cut + 1)..], out var inRow)
@@ -257,8 +263,13 @@ public sealed class Phone : IDisposable
                 var taps = tapped.GestureRecognizers.OfType<TapGestureRecognizer>().ToList();
                 if (taps.Count == 0)
                     throw new HostException(viewName + " takes no taps");
+                // A tap that focuses a (hidden) picker opens its list, as Android's picker dialog.
+                var pickers = Descendants(Screen.PagesInView(App).Last()).OfType<Picker>().ToList();
+                EventHandler<VisualElement.FocusRequestArgs> open = (sender, e) => { Screen.OpenPicker = (Picker)sender; e.Result = true; };
+                pickers.ForEach(p => p.FocusChangeRequested += open);
                 foreach (var tap in taps)
                     tap.SendTapped(tapped);
+                pickers.ForEach(p => p.FocusChangeRequested -= open);
                 break;
             case "toggle":
                 switch (Named(viewName))
@@ -277,6 +288,7 @@ public sealed class Phone : IDisposable
                 if (Named(viewName) is not Picker picker || !int.TryParse(arg, out var pick) || pick < 0 || pick >= picker.Items.Count)
                     throw new HostException("pick takes a picker and one of its item numbers");
                 picker.SelectedIndex = pick;
+                Screen.OpenPicker = null;
                 break;
             case "select":
                 if (Named(viewName) is not ListView list || !int.TryParse(arg, out var row) || !Select(list, r => r.Index == row))

@@ -31,9 +31,12 @@ public static class Screen
         return views;
     }
 
+    /// <summary>A hidden picker the app has focused: its list is open until an item is picked.</summary>
+    public static Picker OpenPicker;
+
     static void Walk(Element element, Dictionary<object, string> names, List<(View, string)> views)
     {
-        if (element is VisualElement visual && !visual.IsVisible)
+        if (element is VisualElement visual && !visual.IsVisible && element != OpenPicker)
             return;
         // The x:Names of a page or view written in XAML are the fields it was given for them.
         if (element is Page || element is TemplatedView)
@@ -162,6 +165,8 @@ public static class Screen
         var pages = PagesInView(app).ToList();
         var front = pages.LastOrDefault();
         text.AppendLine("== " + (front?.Title ?? "") + " (" + front?.GetType().Name + ") ==");
+        if (front?.ToolbarItems.Count > 0)
+            text.AppendLine("toolbar: " + string.Join("  ", front.ToolbarItems.Select(t => "[" + t.Text + "]")));
         foreach (var tabbed in pages.OfType<TabbedPage>())
             text.AppendLine("tabs: " + string.Join("  ", tabbed.Children.Select((p, i) => i + " " + p.Title + (p == tabbed.CurrentPage ? "*" : ""))));
         foreach (var page in pages.OfType<ContentPage>())
