@@ -2,6 +2,7 @@
 // does, on a main thread of its own, and carries out the user's commands on it: typing, clicks,
 // taps, switches, pickers, lists, the menu, tabs, back, dialogs, the camera, the barcode scanner,
 // push messages, pause/resume and the passing of time.
+using System.Globalization;
 using System.Text;
 using Android.App;
 using Android.Gms.Gcm;
@@ -15,7 +16,7 @@ namespace TaldeVel.AndroidHost;
 
 public sealed class Phone : IDisposable
 {
-    public const string Commands = "type NAME TEXT | click NAME [ROW] | tap NAME | toggle NAME | pick NAME N | select NAME N | menu [ITEM] | tab N | back | answer BUTTON | scan TEXT | photo FILE | push TEXT | pause | resume | wait SECONDS | quit";
+    public const string Commands = "type NAME TEXT | click NAME [ROW] | tap NAME | toggle NAME | pick NAME N|MM/dd/yyyy | select NAME N | menu [ITEM] | tab N | back | answer BUTTON | scan TEXT | photo FILE | push TEXT | pause | resume | wait SECONDS | quit";
 
     readonly Looper looper;
     TaskCompletionSource<ZXing.Result> scanning;
@@ -273,9 +274,9 @@ public sealed class Phone : IDisposable
                 var taps = tapped.GestureRecognizers.OfType<TapGestureRecognizer>().ToList();
                 if (taps.Count == 0)
                     throw new HostException(viewName + " takes no taps");
-                // A tap that focuses a (hidden) picker opens its list, as Android's picker dialog.
-                var pickers = Descendants(Screen.PagesInView(App).Last()).OfType<Picker>().ToList();
-                EventHandler<VisualElement.FocusRequestArgs> open = (sender, e) => { Screen.OpenPicker = (Picker)sender; e.Result = true; };
+                // A tap that focuses a (hidden) picker or date picker opens it, as Android's picker dialog.
+                var pickers = Descendants(Screen.PagesInView(App).Last()).OfType<View>().Where(v => v is Picker || v is DatePicker).ToList();
+                EventHandler<VisualElement.FocusRequestArgs> open = (sender, e) => { Screen.OpenPicker = (View)sender; e.Result = true; };
                 pickers.ForEach(p => p.FocusChangeRequested += open);
                 foreach (var tap in taps)
                     tap.SendTapped(tapped);
@@ -293,6 +294,15 @@ public sealed class Phone : IDisposable
                     default:
                         throw new HostException(viewName + " is not a switch");
                 }
+                break;
+            case "pick" when Named(viewName) is DatePicker datePicker:
+                if (!DateTime.TryParseExact(arg, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out var date))
+                    throw new HostException("pick takes a date picker and a date MM/dd/yyyy");
+                datePicker.Date = date;
+                // Closing the date dialog takes the focus from the picker.
+                ((IVisualElementController)datePicker).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
+                ((IVisualElementController)datePicker).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+                Screen.OpenPicker = null;
                 break;
             case "pick":
                 if (Named(viewName) is not Picker picker || !int.TryParse(arg, out var pick) || pick < 0 || pick >= picker.Items.Count)

@@ -31,8 +31,8 @@ public static class Screen
         return views;
     }
 
-    /// <summary>A hidden picker the app has focused: its list is open until an item is picked.</summary>
-    public static Picker OpenPicker;
+    /// <summary>A hidden picker or date picker the app has focused: it is open until an item or date is picked.</summary>
+    public static View OpenPicker;
 
     static void Walk(Element element, Dictionary<object, string> names, List<(View, string)> views)
     {
