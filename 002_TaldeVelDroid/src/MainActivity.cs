@@ -146,6 +146,8 @@ namespace TaldeVel.Droid
                 appBackgroundOrForground = 1;
                 SessionTimtOutCallBack(0);
             }
+            // Back in front also when the session is still running, so that its expiry is raised.
+            appBackgroundOrForground = 1;
 
             // The alert text is a static field filled outside this activity, so a message that
             // arrives while paused is shown on the next resume.

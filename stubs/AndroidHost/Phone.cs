@@ -2,6 +2,7 @@
 // does, on a main thread of its own, and carries out the user's commands on it: typing, clicks,
 // taps, switches, pickers, lists, the menu, tabs, back, dialogs, the camera, the barcode scanner,
 // push messages, pause/resume and the passing of time.
+using System.Reflection;
 using System.Text;
 using Android.App;
 using Android.Gms.Gcm;
@@ -17,6 +18,7 @@ public sealed class Phone : IDisposable
 {
     public const string Commands = "type NAME TEXT | click NAME [ROW] | tap NAME | toggle NAME | pick NAME N | select NAME N | menu [ITEM] | tab N | back | answer BUTTON | scan TEXT | photo FILE | push TEXT | pause | resume | wait SECONDS | quit";
 
+    static Dictionary<FieldInfo, object> started;
     readonly Looper looper;
     TaskCompletionSource<ZXing.Result> scanning;
     MobileBarcodeScanner scanner;
@@ -27,6 +29,14 @@ public sealed class Phone : IDisposable
     public Phone(string dataDir = null)
     {
         Android.Content.Context.DataDir = dataDir ?? Android.Content.Context.DataDir;
+        // A new start of the app's process: the Android side's classes begin with their static
+        // state as first loaded (the session flags, the last push message).
+        started ??= typeof(MainActivity).Assembly.GetTypes()
+            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+            .Where(f => !f.IsLiteral && !f.IsInitOnly && !f.DeclaringType.ContainsGenericParameters)
+            .ToDictionary(f => f, f => f.GetValue(null));
+        foreach (var (field, value) in started)
+            field.SetValue(null, value);
         looper = Looper.Prepare();
         Dialog.Showing.Clear();
         new Thread(looper.Loop) { IsBackground = true, Name = "main" }.Start();

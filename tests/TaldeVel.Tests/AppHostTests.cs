@@ -76,4 +76,27 @@ public class AppHostTests
         app.Login("jsmith", "Golf#2024");
         Assert.IsType<MenuMasterPage>(app.Phone.App.MainPage);
     }
+
+    [Fact]
+    public void SessionTimeout_InFrontAfterPauseAndResume()
+    {
+        using var app = new AppHost().Login("jsmith", "Golf#2024");
+        app.Do("pause");
+        app.Do("resume");
+        app.Do("wait 601");
+        Assert.IsType<LoginPage>(app.Page);
+        Assert.StartsWith("Session Timeout: ", app.Alert);
+    }
+
+    [Fact]
+    public void SessionTimeout_WhileInTheBackgroundIsShownOnResume()
+    {
+        using var app = new AppHost().Login("jsmith", "Golf#2024");
+        app.Do("pause");
+        app.Do("wait 601");
+        Assert.IsType<MenuMasterPage>(app.Phone.App.MainPage);
+        app.Do("resume");
+        Assert.IsType<LoginPage>(app.Page);
+        Assert.StartsWith("Session Timeout: ", app.Alert);
+    }
 }
