@@ -86,6 +86,10 @@ namespace TaldeVel
 			// Paid to the user's default payee address, shipped from the default ship-from address.
 			order.BillingAddress = user.PayeeAddressses [user.SelectedAddress];
 			order.ShippingAddress = user.ShipFromAddressses [user.SelectedShipFromAddress];
+			// The cheque and the label need a name: an address kept without one takes its person's.
+			foreach (var address in new[] { order.BillingAddress, order.ShippingAddress })
+				if (string.IsNullOrEmpty (address.Name))
+					address.Name = address.FirstName + " " + address.LastName;
 
 			var _hud = DependencyService.Get<IHud> ();
 			_hud.Show (L10n.Localize ("LoadingTitle"));

@@ -35,8 +35,7 @@ namespace TaldeVel
 		{
 			if (a == null)
 				return "";
-			string name = string.IsNullOrEmpty (a.Name) ? a.FirstName + " " + a.LastName : a.Name;
-			return name + ", " + a.AddressLine1 + " " + a.AddressLine2 + ", " + a.City + ", " + a.State + " " + a.Zip;
+			return a.Name + ", " + a.AddressLine1 + " " + a.AddressLine2 + ", " + a.City + ", " + a.State + " " + a.Zip;
 		}
 	}
 }
