@@ -97,6 +97,29 @@ public class TradeApiJobsTests
     }
 
     [Fact]
+    public void Passwords_WrongCurrentPasswordAndUnknownUserAreRefused()
+    {
+        using var app = new AppHost();
+        app.Do("tap LabelForgotPassword");
+        app.Do("type Entrty_UserId nobody99");
+        app.Do("click submitVerification");
+        Assert.Equal("Error: No account has the user name nobody99.", app.Alert);
+        app.Do("answer Ok");
+        Assert.IsType<EnterVerificationCodePage>(app.Page);
+
+        app.Do("back");
+        app.Login(NewAccount(), "Start1234");
+        app.Do("menu My Profile");
+        app.Do("click Change Password");
+        app.Do("type ceCurrentPassword Wrong1234");
+        app.Do("type ceNewPassword Newer5678");
+        app.Do("type ceRetypePassword Newer5678");
+        app.Do("click changePassword");
+        Assert.Equal("Alert: The current password is incorrect.", app.Alert);
+        Assert.IsType<ChangePasswordPage>(app.Page);
+    }
+
+    [Fact]
     public void ProfilePicture_TakenAndUploaded()
     {
         var picture = Path.GetTempFileName();
@@ -109,31 +132,60 @@ public class TradeApiJobsTests
         Assert.Equal(File.ReadAllBytes(picture), http.GetByteArrayAsync(GlobalData.currentUser.UserPhotoURL).Result);
     }
 
+    /// <summary>Adds an address on the addresses page's tab in view: Save, then the list shows the page.</summary>
+    static string AddAddress(AppHost app, string name, string city)
+    {
+        app.Do("click Add");
+        foreach (var (entry, text) in new[] { ("Entry_Addrname", name), ("Entry_Frstname", "Pat"), ("Entry_LstName", "Doe"),
+            ("Entry_StreetAddress", "9 Pine Road"), ("Entry_City", city), ("Entry_ZipCode", "44308"), ("Entry_MobilePhone", "5550104444") })
+            app.Do("type " + entry + " " + text);
+        app.Do("tap state_grid");
+        app.Do("pick picker_State 34");
+        return app.Do("click Save");
+    }
+
     [Fact]
     public void Addresses_ListAddEditDelete()
     {
         using var app = new AppHost().Login(NewAccount(), "Start1234");
         app.Do("menu My Profile");
         app.Do("click Addresses");
-        Assert.Contains("Home", app.Screen);
+        Assert.Contains("0: Home | 3 Oak Lane", app.Screen);
 
-        app.Do("click Add");
-        foreach (var (entry, text) in new[] { ("Entry_Addrname", "Cabin"), ("Entry_Frstname", "Pat"), ("Entry_LstName", "Doe"),
-            ("Entry_StreetAddress", "9 Pine Road"), ("Entry_City", "Akron"), ("Entry_ZipCode", "44308"), ("Entry_MobilePhone", "5550104444") })
-            app.Do("type " + entry + " " + text);
-        app.Do("tap state_grid");
-        app.Do("pick picker_State 34");
-        app.Do("click Save");
-        Assert.Contains("Cabin", app.Screen);
-
+        Assert.Contains("1: Cabin | 9 Pine Road", AddAddress(app, "Cabin", "Akron"));
         app.Do("select list 1");
         app.Do("type Entry_City Canton");
         app.Do("click Save");
         Assert.Equal("Canton", GlobalData.currentUser.PayeeAddressses[1].City);
 
+        app.Do("tab 1");
+        Assert.Contains("0: Lodge | 9 Pine Road", AddAddress(app, "Lodge", "Toledo"));
+        Assert.Equal("Toledo", GlobalData.currentUser.ShipFromAddressses.Single().City);
+        app.Do("select sflist 0");
+        app.Do("click Delete");
+        Assert.Empty(GlobalData.currentUser.ShipFromAddressses);
+
+        app.Do("tab 0");
         app.Do("select list 1");
         app.Do("click Delete");
         Assert.DoesNotContain("Cabin", app.Screen);
+        Assert.Single(GlobalData.currentUser.PayeeAddressses);
+    }
+
+    [Fact]
+    public void Addresses_DuplicateNameAndTheLastPayeeAddressAreRefused()
+    {
+        using var app = new AppHost().Login(NewAccount(), "Start1234");
+        app.Do("menu My Profile");
+        app.Do("click Addresses");
+        AddAddress(app, "HOME", "Akron");
+        Assert.Equal("Alert: An address with this name already exists.", app.Alert);
+        app.Do("answer OK");
+
+        app.Do("back");
+        app.Do("select list 0");
+        app.Do("click Delete");
+        Assert.Equal("Alert: At least one address must remain; it cannot be deleted.", app.Alert);
         Assert.Single(GlobalData.currentUser.PayeeAddressses);
     }
 
