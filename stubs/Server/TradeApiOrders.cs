@@ -13,8 +13,7 @@ partial class TradeApiState
 
     public void MapOrders(WebApplication app)
     {
-        On(app, "GET", "/api/Item/GetItemByBarcode", true, c => Common(Array(items.Where(i =>
-            Str(i, "Barcode") == c.Query("barcode") || Str(i, "Sku") == c.Query("barcode")))));
+        On(app, "GET", "/api/Item/GetItemByBarcode", true, c => Common(Array(items.Where(i => Str(i, "Barcode") == c.Query("barcode")))));
         On(app, "GET", "/api/Item/GetProItemsByBrand", true, c => Common(Array(Catalogue(c))));
         // One item for each model: the model list of a type and brand.
         On(app, "GET", "/api/Item/GetUniqueItemsByBrand", true, c => Common(Array(Catalogue(c).GroupBy(i => Str(i, "ClubModel")).Select(g => g.First()))));
