@@ -146,12 +146,14 @@ public sealed class Phone : IDisposable
     void Settle()
     {
         var deadline = DateTime.UtcNow.AddSeconds(30);
-        var quiet = 0;
-        while (quiet < 5 && DateTime.UtcNow < deadline)
+        int quiet = 0, waiting = 0;
+        // Work may still run behind an open alert: that is waited out a little longer.
+        while (quiet < 5 && waiting < 25 && DateTime.UtcNow < deadline)
         {
             Thread.Sleep(10);
             CheckCrash();
-            quiet = looper.IsIdle || WaitingForUser() ? quiet + 1 : 0;
+            quiet = looper.IsIdle ? quiet + 1 : 0;
+            waiting = WaitingForUser() && looper.NothingDue ? waiting + 1 : 0;
         }
     }
 

@@ -65,8 +65,13 @@ namespace Android.OS
             get
             {
                 lock (gate)
-                    return Crash != null || (Volatile.Read(ref operations) == 0 && !(NextDue() <= UptimeMillis));
+                    return Crash != null || (Volatile.Read(ref operations) == 0 && NothingDue);
             }
+        }
+
+        public bool NothingDue
+        {
+            get { lock (gate) return !(NextDue() <= UptimeMillis); }
         }
 
         public void Quit()
@@ -106,10 +111,7 @@ namespace Android.OS
                 try
                 {
                     run();
-                    bool nothingDue;
-                    lock (gate)
-                        nothingDue = !(NextDue() <= UptimeMillis);
-                    if (nothingDue)
+                    if (NothingDue)
                         Idle?.Invoke();
                 }
                 catch (Exception e)
