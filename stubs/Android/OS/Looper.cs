@@ -21,10 +21,10 @@ namespace Android.OS
         /// <summary>Runs when the queue has nothing more due (Android's idle handlers).</summary>
         public event Action Idle;
 
-        public Thread Thread { get; private set; }
+        Thread thread;
         public Exception Crash { get; private set; }
         public long UptimeMillis => clock.ElapsedMilliseconds + Interlocked.Read(ref skipped);
-        public bool IsCurrentThread => Thread == System.Threading.Thread.CurrentThread;
+        public bool IsCurrentThread => thread == Thread.CurrentThread;
 
         /// <summary>A fresh main looper, for a new start of the app's process.</summary>
         public static Looper Prepare() => MainLooper = new Looper();
@@ -85,7 +85,7 @@ namespace Android.OS
 
         public void Loop()
         {
-            Thread = System.Threading.Thread.CurrentThread;
+            thread = Thread.CurrentThread;
             SynchronizationContext.SetSynchronizationContext(new MainContext(this));
             while (true)
             {
