@@ -3,6 +3,7 @@
 // taps, switches, pickers, lists, the menu, tabs, back, dialogs, the camera, the barcode scanner,
 // push messages, pause/resume and the passing of time.
 using System.Globalization;
+using System.Reflection;
 using System.Text;
 using Android.App;
 using Android.Gms.Gcm;
@@ -18,6 +19,7 @@ public sealed class Phone : IDisposable
 {
     public const string Commands = "type NAME TEXT | click NAME [ROW] | tap NAME | toggle NAME | pick NAME N|MM/dd/yyyy | select NAME N | menu [ITEM] | tab N | back | answer BUTTON | scan TEXT | photo FILE | push TEXT | pause | resume | wait SECONDS | quit";
 
+    static Dictionary<FieldInfo, object> started;
     readonly Looper looper;
     TaskCompletionSource<ZXing.Result> scanning;
     MobileBarcodeScanner scanner;
@@ -28,6 +30,14 @@ public sealed class Phone : IDisposable
     public Phone(string dataDir = null)
     {
         Android.Content.Context.DataDir = dataDir ?? Android.Content.Context.DataDir;
+        // A new start of the app's process: the Android side's classes begin with their static
+        // state as first loaded (the session flags, the last push message).
+        started ??= typeof(MainActivity).Assembly.GetTypes()
+            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+            .Where(f => !f.IsLiteral && !f.IsInitOnly && !f.DeclaringType.ContainsGenericParameters)
+            .ToDictionary(f => f, f => f.GetValue(null));
+        foreach (var (field, value) in started)
+            field.SetValue(null, value);
         looper = Looper.Prepare();
         Dialog.Showing.Clear();
         new Thread(looper.Loop) { IsBackground = true, Name = "main" }.Start();
@@ -137,12 +147,14 @@ public sealed class Phone : IDisposable
     void Settle()
     {
         var deadline = DateTime.UtcNow.AddSeconds(30);
-        var quiet = 0;
-        while (quiet < 5 && DateTime.UtcNow < deadline)
+        int quiet = 0, waiting = 0;
+        // Work may still run behind an open alert: that is waited out a little longer.
+        while (quiet < 5 && waiting < 25 && DateTime.UtcNow < deadline)
         {
             Thread.Sleep(10);
             CheckCrash();
-            quiet = looper.IsIdle || WaitingForUser() ? quiet + 1 : 0;
+            quiet = looper.IsIdle ? quiet + 1 : 0;
+            waiting = WaitingForUser() && looper.NothingDue ? waiting + 1 : 0;
         }
     }
 
