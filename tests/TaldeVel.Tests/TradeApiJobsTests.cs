@@ -158,17 +158,22 @@ public class TradeApiJobsTests
         app.Do("click Save");
         Assert.Equal("Canton", GlobalData.currentUser.PayeeAddressses[1].City);
 
+        app.Do("select list 1");
+        app.Do("click Delete");
+        Assert.DoesNotContain("Cabin", app.Screen);
+        Assert.Single(GlobalData.currentUser.PayeeAddressses);
+
+        // With one payee address left, a ship-from address still deletes; the last payee doesn't.
         app.Do("tab 1");
         Assert.Contains("0: Lodge | 9 Pine Road", AddAddress(app, "Lodge", "Toledo"));
         Assert.Equal("Toledo", GlobalData.currentUser.ShipFromAddressses.Single().City);
         app.Do("select sflist 0");
         app.Do("click Delete");
         Assert.Empty(GlobalData.currentUser.ShipFromAddressses);
-
         app.Do("tab 0");
-        app.Do("select list 1");
+        app.Do("select list 0");
         app.Do("click Delete");
-        Assert.DoesNotContain("Cabin", app.Screen);
+        Assert.Equal("Alert: At least one address must remain; it cannot be deleted.", app.Alert);
         Assert.Single(GlobalData.currentUser.PayeeAddressses);
     }
 

@@ -129,9 +129,8 @@ namespace TaldeVel
 			ServiceWrapper spwrap=new ServiceWrapper ();
 			var hud = DependencyService.Get<IHud> ();
 			try{
-				// The last payee address cannot be removed; the count check reads the payee list
-				// even when a ship-from address is shown.
-				if(GlobalData.currentUser.PayeeAddressses.Count<=1){
+				// The last payee address cannot be removed; ship-from addresses have no such limit.
+				if(isPayeeAddr && GlobalData.currentUser.PayeeAddressses.Count<=1){
 					await DisplayAlert(L10n.Localize ("alertTitle",""),L10n.Localize ("deleteSinglePayeeAlert",""),L10n.Localize ("confirmationAlertOk",""));
 					return;
 				}
