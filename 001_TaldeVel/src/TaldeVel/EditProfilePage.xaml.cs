@@ -226,6 +226,7 @@ namespace TaldeVel
             String date = GlobalData.currentUser.DateOfBirth.ToString("MM/dd/yyyy");
             LSDebug.WriteLine(date);
             Entry_BirthDate.Text = date;
+            datePicker.Date = GlobalData.currentUser.DateOfBirth;
             Entry_StreetAddress.Text = GlobalData.currentUser.AddressLine1;
             Entry_StreetAddress2.Text = GlobalData.currentUser.AddressLine2;
             Entry_City.Text = GlobalData.currentUser.City;
