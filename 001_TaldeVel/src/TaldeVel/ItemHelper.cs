@@ -91,8 +91,9 @@ namespace TaldeVel
                 uri = new Uri(Constants.SERVER_URL + "/api/Item/GetItemByBarcode?barcode=" + barcode);
 
 
-                // Adds rather than replaces the header, so a second call on the same instance
-                // sends Authorization twice; UPSHelper removes the old value first.
+                // Removes any earlier Authorization value before adding the current token, as
+                // UPSHelper does.
+                httpClient.DefaultRequestHeaders.Remove("Authorization");
                 if (!String.IsNullOrEmpty(GlobalData.OAuthToken))
                 {
                     httpClient.DefaultRequestHeaders.Add("Authorization", "Bearer " + GlobalData.OAuthToken);
@@ -143,18 +144,19 @@ namespace TaldeVel
 
 
         /// <summary>
-        /// Same flow as GetItemByBarcode; type and brand are concatenated unescaped, so a brand
-        /// with spaces or '&amp;' changes the query.
+        /// Same flow as GetItemByBarcode; type is concatenated unescaped, while brand is escaped
+        /// so a brand with spaces or '&amp;' stays one value.
         /// </summary>
         public async Task<CommonVM> GetProItemsByBrand(string type, string brand)
         {
             CommonVM retObj = new CommonVM();
             try
             {
-                uri = new Uri(Constants.SERVER_URL + "/api/Item/GetProItemsByBrand?type=" + type + "&brand=" + brand);
+                uri = new Uri(Constants.SERVER_URL + "/api/Item/GetProItemsByBrand?type=" + type + "&brand=" + Uri.EscapeDataString(brand ?? ""));
 
 
-                // Repeats the Authorization header on every call through the same instance.
+                // Replaces any earlier Authorization value on this instance with the current token.
+                httpClient.DefaultRequestHeaders.Remove("Authorization");
                 if (!String.IsNullOrEmpty(GlobalData.OAuthToken))
                 {
                     httpClient.DefaultRequestHeaders.Add("Authorization", "Bearer " + GlobalData.OAuthToken);
@@ -206,10 +208,11 @@ namespace TaldeVel
             CommonVM retObj = new CommonVM();
             try
             {
-                uri = new Uri(Constants.SERVER_URL + "/api/Item/GetUniqueItemsByBrand?type=" + type + "&brand=" + brand);
+                uri = new Uri(Constants.SERVER_URL + "/api/Item/GetUniqueItemsByBrand?type=" + type + "&brand=" + Uri.EscapeDataString(brand ?? ""));
 
 
-                // Repeats the Authorization header on every call through the same instance.
+                // Replaces any earlier Authorization value on this instance with the current token.
+                httpClient.DefaultRequestHeaders.Remove("Authorization");
                 if (!String.IsNullOrEmpty(GlobalData.OAuthToken))
                 {
                     httpClient.DefaultRequestHeaders.Add("Authorization", "Bearer " + GlobalData.OAuthToken);
