@@ -446,8 +446,8 @@ namespace TaldeVel
 		}
 
 		/// <summary>
-		/// GETs the transaction summary filtered by company. The company value is appended
-		/// unescaped.
+		/// GETs the transaction summary filtered by company. The company value is escaped before
+		/// it is appended.
 		/// </summary>
 		public async Task<CommonVM> GetTransactionSummary(string company)
 		{
@@ -455,7 +455,7 @@ namespace TaldeVel
 
 			try
 			{
-				uri = new Uri(Constants.SERVER_URL + "/api/ProOrder/GetTransactionSummary?company=" + company);
+				uri = new Uri(Constants.SERVER_URL + "/api/ProOrder/GetTransactionSummary?company=" + Uri.EscapeDataString(company ?? ""));
 
 				if (!string.IsNullOrEmpty(GlobalData.OAuthToken))
 				{
@@ -631,7 +631,7 @@ namespace TaldeVel
 
 			try
 			{
-				uri = new Uri(Constants.SERVER_URL + "/api/ProOrder/GetTransactionDetail?company=" + company);
+				uri = new Uri(Constants.SERVER_URL + "/api/ProOrder/GetTransactionDetail?company=" + Uri.EscapeDataString(company ?? ""));
 
 				if (!string.IsNullOrEmpty(GlobalData.OAuthToken))
 				{
@@ -882,7 +882,7 @@ namespace TaldeVel
 		}
 
 		/// <summary>
-		/// GETs the rep summary for a company. The company value goes into the query unescaped.
+		/// GETs the rep summary for a company. The company value is escaped before it is appended.
 		/// </summary>
 		public async Task<CommonVM> GetRepSummary(string company)
 		{
@@ -890,7 +890,7 @@ namespace TaldeVel
 
 			try
 			{
-				uri = new Uri(Constants.SERVER_URL + "/api/ProOrder/GetRepSummary?company=" + company);
+				uri = new Uri(Constants.SERVER_URL + "/api/ProOrder/GetRepSummary?company=" + Uri.EscapeDataString(company ?? ""));
 
 				if (!string.IsNullOrEmpty(GlobalData.OAuthToken))
 				{
