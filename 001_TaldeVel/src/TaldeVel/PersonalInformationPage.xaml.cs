@@ -44,6 +44,7 @@ namespace TaldeVel
             InitializeComponent();
 
             this.usr = usr;
+            invlidDate = false;
 
             Entry_ZipCode.TestInt = 16;
 			
