@@ -101,7 +101,10 @@ namespace TaldeVel
 			String fullname = GlobalData.currentUser.FirstName + " " + GlobalData.currentUser.LastName;
 			lUserName.Text = fullname;
 			lUserDesignation.Text = GlobalData.currentUser.Occupation;
-			String address = GlobalData.currentUser.PayeeAddressses [GlobalData.currentUser.SelectedAddress].AddressLine1 + ", " + GlobalData.currentUser.PayeeAddressses [GlobalData.currentUser.SelectedAddress].City + ", " + GlobalData.currentUser.PayeeAddressses [GlobalData.currentUser.SelectedAddress].State + " " + GlobalData.currentUser.PayeeAddressses [GlobalData.currentUser.SelectedAddress].Zip;
+			String address = "";
+			if (GlobalData.currentUser.PayeeAddressses != null && GlobalData.currentUser.PayeeAddressses.Any ()) {
+				address = GlobalData.currentUser.PayeeAddressses [GlobalData.currentUser.SelectedAddress].AddressLine1 + ", " + GlobalData.currentUser.PayeeAddressses [GlobalData.currentUser.SelectedAddress].City + ", " + GlobalData.currentUser.PayeeAddressses [GlobalData.currentUser.SelectedAddress].State + " " + GlobalData.currentUser.PayeeAddressses [GlobalData.currentUser.SelectedAddress].Zip;
+			}
 			lAddressValue.Text = address;
 		}
 	}
