@@ -169,7 +169,7 @@ namespace TaldeVel.Service
                             && indicataFinalResult.valuations.Any()
                             )
                         {
-                            dto.quotazione_blu = (int)(double.TryParse(indicataFinalResult.valuations[0].amount.value, out double quotazione_blu)
+                            dto.quotazione_blu = (int)(double.TryParse(indicataFinalResult.valuations[0].amount.value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out double quotazione_blu)
                                 ? quotazione_blu
                                 : 0);
                         }
