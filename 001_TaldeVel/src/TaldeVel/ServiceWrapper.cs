@@ -677,7 +677,7 @@ namespace TaldeVel
 
 			try {
 
-				string response = await getDataFromServer (url+"?cardId="+CardId+"&amount="+amount, GlobalData.OAuthToken);
+				string response = await getDataFromServer (url+"?cardId="+CardId+"&amount="+amount.ToString (System.Globalization.CultureInfo.InvariantCulture), GlobalData.OAuthToken);
 				if (!String.IsNullOrEmpty (response)) {
 					// returns the CommonVM object
 					retObject = JsonConvert.DeserializeObject<CommonVM> (response);
