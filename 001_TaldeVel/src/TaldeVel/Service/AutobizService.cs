@@ -147,7 +147,7 @@ namespace TaldeVel.Service
                     {
                         AutobizValuation valuation = JsonConvert.DeserializeObject<AutobizValuation>(indicataResponse.Content);
 
-                        dto.quotazione_blu = (int)(double.TryParse(valuation._quotation.taldeVel, out double taldeVel)
+                        dto.quotazione_blu = (int)(double.TryParse(valuation._quotation.taldeVel, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out double taldeVel)
                                 ? taldeVel
                                 : 0);
                     }
