@@ -48,7 +48,7 @@ public static partial class ValuationProviders
             if (version == null || profile != "MAX_PURCHASE_PRICE_100")
                 return Results.NotFound();
             var value = Value(version.price, vehicle.registered.Year.ToString(), vehicle.registered.Month.ToString(), odometer);
-            return Results.Json(new { valuations = new[] { new { profile, amount = new { value = value.ToString(), currency = "EUR" } } } });
+            return Results.Json(new { valuations = new[] { new { profile, amount = new { value = value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture), currency = "EUR" } } } });
         });
     }
 
@@ -80,7 +80,7 @@ public static partial class ValuationProviders
             return !Authorised(request) ? Results.Unauthorized() : version == null ? Results.NotFound() : Results.Json(new
             {
                 status = "OK",
-                _quotation = new { taldeVel = Value(version.price, year, "1", km).ToString() },
+                _quotation = new { taldeVel = Value(version.price, year, "1", km).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) },
             });
         });
     }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Microsoft.Extensions.Options;
 using Environment = TaldeVel.Const.Environment;
 using TaldeVel.models;
@@ -62,18 +63,27 @@ public class LiveValuationProviderTests : IClassFixture<StandInServerFixture>
     public void LooksUpThePlateThenValuesItsSecondVersion(string name)
     {
         var provider = Provider(name);
+        // The valuation server runs in Italian, where '.' groups thousands.
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("it-IT");
+        try
+        {
+            var found = provider.versione_immatricolazione("EF456GH");
+            Assert.False(found.error, found.errorMessage);
+            Assert.Equal("2021", found.anno);
+            Assert.Equal(3, found.allestimenti.Count);
+            Assert.Contains("2.0 TDI", found.allestimenti[1].descrizione);
 
-        var found = provider.versione_immatricolazione("EF456GH");
-        Assert.False(found.error, found.errorMessage);
-        Assert.Equal("2021", found.anno);
-        Assert.Equal(3, found.allestimenti.Count);
-        Assert.Contains("2.0 TDI", found.allestimenti[1].descrizione);
-
-        found.valoreSelezionato = found.allestimenti[1].valoreSelezionato;
-        found.km = "40000";
-        var rated = provider.Valutazione(found);
-        Assert.False(rated.error, rated.errorMessage);
-        Assert.InRange(rated.quotazione_blu, 3350, 33500);
+            found.valoreSelezionato = found.allestimenti[1].valoreSelezionato;
+            found.km = "40000";
+            var rated = provider.Valutazione(found);
+            Assert.False(rated.error, rated.errorMessage);
+            Assert.InRange(rated.quotazione_blu, 3350, 33500);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Theory]
