@@ -441,9 +441,8 @@ namespace TaldeVel
                 _hud.Show(L10n.Localize("LoadingTitle"));
                 // Both values are URL-encoded because the grant is built as a form-encoded body. A
                 // '&' or '=' in the password would otherwise split the fields.
-                string endWord1 = WebUtility.UrlEncode(password);
                 ServiceWrapper serviceWrapper = new ServiceWrapper();
-                CommonVM response = await serviceWrapper.requestOAuthToken(Constants.GetOAuth, "grant_type=password&username="+WebUtility.UrlEncode(userName)+"&password="+endWord1);
+                CommonVM response = await serviceWrapper.requestOAuthToken(Constants.GetOAuth, "grant_type=password&username="+WebUtility.UrlEncode(userName)+"&password="+WebUtility.UrlEncode(password));
                 if(response == null)
                 {
                     _hud.Dismiss();
