@@ -21,11 +21,11 @@ namespace TaldeVel
         /// </summary>
         private User usr;
         /// <summary>
-        /// Despite the name, true means the chosen birth date is acceptable. ValidInput only lets
+        /// True when the chosen birth date is acceptable. ValidInput only lets
         /// the form through when this is true, and it is static, so every instance of this page
         /// shares it.
         /// </summary>
-        private static bool invlidDate = false;
+        private static bool isValidDate = false;
         private DateTime birthDate;
         private String screenType;
 		private string imagedata64;
@@ -44,7 +44,7 @@ namespace TaldeVel
             InitializeComponent();
 
             this.usr = usr;
-            invlidDate = false;
+            isValidDate = false;
 
             Entry_ZipCode.TestInt = 16;
 			
@@ -359,14 +359,14 @@ namespace TaldeVel
             // Today or earlier is accepted; only dates after DateTime.Now are rejected.
             if (PersonalInformationPage.validateDateNotFuture(datePicker.Date))
             {
-                invlidDate = true;
+                isValidDate = true;
             }
             else
             {
                 // The alert is not awaited, so the red text and the flag update right away.
                 DisplayAlert(L10n.Localize("alertTitle"), L10n.Localize("enterValidDateAlert"), L10n.Localize("confirmationAlertOk"));
                 Entry_BirthDate.TextColor = Color.Red;
-                invlidDate = false;
+                isValidDate = false;
             }
         }
     
@@ -410,7 +410,7 @@ namespace TaldeVel
             {
                 if (ParDate > DateTime.Now)
                 {
-                    invlidDate = false;
+                    isValidDate = false;
                     return false;
                 }
 
@@ -583,7 +583,7 @@ namespace TaldeVel
 
         /// <summary>
         /// Checks run in order and only the first failure is reported: required fields, photo, an
-        /// 11-character SSN, a birth date, the invlidDate flag, then the mobile number.
+        /// 11-character SSN, a birth date, the isValidDate flag, then the mobile number.
         /// </summary>
         private bool ValidInput()
         {
@@ -608,7 +608,7 @@ namespace TaldeVel
 						{
 							// If the date picker was never confirmed, the flag stays false and the
 							// user sees the invalid-DOB alert.
-							if (invlidDate)
+							if (isValidDate)
 							{
 								if (Entry_MobilePhone != null && Entry_MobilePhone.Text != null && new Validator().IsValidmobileNumber(Entry_MobilePhone.Text))
 								{
