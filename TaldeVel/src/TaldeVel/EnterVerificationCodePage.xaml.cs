@@ -231,8 +231,7 @@ namespace TaldeVel
 			try {
 				hud.Show (L10n.Localize ("SendingTitle"));
 				ServiceWrapper wrapper = new ServiceWrapper ();
-				var r = new Random ();
-				var latestCode = r.Next (0, 1000000).ToString ("D6");
+				var latestCode = System.Security.Cryptography.RandomNumberGenerator.GetInt32 (0, 1000000).ToString ("D6");
 				code = latestCode;
 				Newtonsoft.Json.Linq.JObject jsonObj = new Newtonsoft.Json.Linq.JObject ();
 				jsonObj.Add ("UserName", usr.UserName);

@@ -82,8 +82,7 @@ namespace TaldeVel
                     hud.Show(L10n.Localize("SendingTitle", ""));
 
                     ServiceWrapper wrapper = new ServiceWrapper();
-                    Random generator = new Random();
-                    String randomCode = generator.Next(0, 1000000).ToString("D6");
+                    String randomCode = System.Security.Cryptography.RandomNumberGenerator.GetInt32(0, 1000000).ToString("D6");
     				var jsonObj = new JObject
                     {
                         {"FirstName", usr.FirstName},
