@@ -277,7 +277,7 @@ namespace TaldeVel
                 cont["LastName"] = jmodel["LastName"].ToString();
                 cont["Ssn"] = jmodel["SSN"].ToString();
                 cont["Dob"] = jmodel["DateOfBirth"].ToString();
-                cont["Phone"] = jmodel["SSN"].ToString();
+                cont["Phone"] = jmodel["PhoneNumber"].ToString();
                 cont["StreetAddress"] = jmodel["AddressLine1"].ToString();
                 cont["SuiteNumber"] = jmodel["AddressLine2"].ToString();
                 cont["City"] = jmodel["City"].ToString();
