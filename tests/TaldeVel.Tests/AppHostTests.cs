@@ -19,6 +19,27 @@ public class AppHostTests
     }
 
     [Fact]
+    public void Start_WithoutAppSettingsLeavesNoProgressOverTheLoginPage()
+    {
+        TaldeVel.AndroidHost.StandInServers.Start();
+        var settings = Constants.GetDefaultValues;
+        Constants.GetDefaultValues = "http://127.0.0.1:1//api/account/register";
+        GlobalData.isNetworkConnected = false;
+        try
+        {
+            using var app = new AppHost();
+            Assert.IsType<LoginPage>(app.Page);
+            Assert.DoesNotContain("** HUD:", app.Screen);
+        }
+        finally
+        {
+            Constants.GetDefaultValues = settings;
+            // The next login page loads the settings again.
+            GlobalData.isNetworkConnected = false;
+        }
+    }
+
+    [Fact]
     public void Login_GoodWrongPasswordAndEmptyField()
     {
         using var app = new AppHost();

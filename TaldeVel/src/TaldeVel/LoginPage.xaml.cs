@@ -107,8 +107,7 @@ namespace TaldeVel
         }
         /// <summary>
         /// async void: callers cannot await it, and any exception has to be handled inside. The HUD
-        /// is dismissed on every path that returns, but not when the response is null. In that case
-        /// nothing is shown and the HUD stays up.
+        /// is dismissed on every path, also when the response is null.
         /// </summary>
         async void loadData()
         {
@@ -124,9 +123,9 @@ namespace TaldeVel
                               
                 // A null response skips everything, so GlobalData keeps its previous or default
                 // values.
+                _hud.Dismiss();
                 if (appsettingsResponse != null)
                 {
-                    _hud.Dismiss();
                     if (appsettingsResponse.responseStatus.statusCode == 200)
                     {
 
